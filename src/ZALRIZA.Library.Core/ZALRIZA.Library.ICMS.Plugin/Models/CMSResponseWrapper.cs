@@ -1,0 +1,9 @@
+namespace ZALRIZA.Library.ICMS.Models
+{
+    class CMSResponseWrapper
+    {
+        public bool UnAuthorizedRequest { get; set; }
+
+        public bool Error { get; set; }
+    }
+}
