@@ -1,3 +1,5 @@
+using System.ComponentModel;
+
 namespace ZALRIZA.Library.Models
 {
     /// <summary>
@@ -8,67 +10,67 @@ namespace ZALRIZA.Library.Models
         /// <summary>
         /// 电脑
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("电脑")]
+        [Description("电脑")]
         PC = 0,
         /// <summary>
         /// 办证机
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("办证机")]
+        [Description("办证机")]
         PatronCardIssuer = 1,
         /// <summary>
         /// 自助借还书机
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("自助借还书机")]
+        [Description("自助借还书机")]
         SelfCheck = 2,
         /// <summary>
         /// 智能分拣
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("智能分拣")]
+        [Description("智能分拣")]
         IntelligentReturn = 3,
         /// <summary>
         /// 智能书柜
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("智能书柜")]
+        [Description("智能书柜")]
         BookCabinet = 4,
         /// <summary>
         /// 智能书架
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("智能书架")]
+        [Description("智能书架")]
         SmartShelf = 5,
         /// <summary>
         /// 智能查询终端
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("智能查询终端")]
+        [Description("智能查询终端")]
         SmartSearch = 6,
         /// <summary>
         /// 馆员工作站
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("馆员工作站")]
+        [Description("馆员工作站")]
         WorkStation = 7,
         /// <summary>
         /// 门禁联动
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("门禁联动")]
+        [Description("门禁联动")]
         SecurityGate = 8,
         /// <summary>
         /// 标签转换器
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("标签转换器")]
+        [Description("标签转换器")]
         TagConverter = 9,
         /// <summary>
         /// 网络摄像头
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("网络摄像头")]
+        [Description("网络摄像头")]
         NetworkVideo = 10,
         /// <summary>
         /// 智能家居
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("智能家居")]
+        [Description("智能家居")]
         SmartHome = 11,
         /// <summary>
         /// 微型图书馆
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("微型图书馆")]
+        [Description("微型图书馆")]
         MiniLibrary = 12
     }
     /// <summary>
@@ -79,32 +81,32 @@ namespace ZALRIZA.Library.Models
         /// <summary>
         /// 未知
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("未知")]
+        [Description("未知")]
         Unknow = -1,
         /// <summary>
         /// 在线
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("在线")]
+        [Description("在线")]
         OnLine = 0,
         /// <summary>
         /// 工作
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("工作")]
+        [Description("工作")]
         Working = 1,
         /// <summary>
         /// 报警
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("报警")]
+        [Description("报警")]
         Warning = 2,
         /// <summary>
         /// 故障
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("故障")]
+        [Description("故障")]
         Error = 3,
         /// <summary>
         /// 离线
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("离线")]
+        [Description("离线")]
         OffLine = 4
     }
     /// <summary>
@@ -115,32 +117,32 @@ namespace ZALRIZA.Library.Models
         /// <summary>
         /// 身份证读卡器
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("身份证读卡器")]
+        [Description("身份证读卡器")]
         IdCardReader = 0,
         /// <summary>
         /// 读者卡读卡器
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("读者卡读卡器")]
+        [Description("读者卡读卡器")]
         CardCreator = 1,
         /// <summary>
         /// 钱箱
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("钱箱")]
+        [Description("钱箱")]
         CashBox = 2,
         /// <summary>
         /// 打印机
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("打印机")]
+        [Description("打印机")]
         Printer = 3,
         /// <summary>
         /// 标签阅读器
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("标签阅读器")]
+        [Description("标签阅读器")]
         TagReader = 4,
         /// <summary>
         /// SIP服务器
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("SIP服务器")]
+        [Description("SIP服务器")]
         SIPServer = 5
     }
     /// <summary>
@@ -151,25 +153,25 @@ namespace ZALRIZA.Library.Models
         /// <summary>
         /// 离线
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("离线")]
+        [Description("离线")]
         OffLine = -1,
 
         /// <summary>
         /// 工作
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("工作")]
+        [Description("工作")]
         Working = 0,
 
         /// <summary>
         /// 报警
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("报警")]
+        [Description("报警")]
         Warning = 1,
 
         /// <summary>
         /// 故障
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("故障")]
+        [Description("故障")]
         Error = 2
     }
     /// <summary>
@@ -320,19 +322,19 @@ namespace ZALRIZA.Library.Models
         /// <summary>
         /// 发卡机剩余卡数
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("发卡机卡片数")]
+        [Description("发卡机卡片数")]
         CardAmount = 0,
 
         /// <summary>
         /// 回收盒剩余卡数
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("回收盒卡片数")]
+        [Description("回收盒卡片数")]
         RecycleAmount = 1,
 
         /// <summary>
         /// 钱箱数量
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("钱箱纸币数额")]
+        [Description("钱箱纸币数额")]
         CashAmount = 2
     }
 
@@ -341,25 +343,25 @@ namespace ZALRIZA.Library.Models
         /// <summary>
         /// 补充卡片
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("补充卡片")]
+        [Description("补充卡片")]
         SupplementPatronCard = 0,
 
         /// <summary>
         /// 清空发卡箱
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("清空发卡箱")]
+        [Description("清空发卡箱")]
         CleanCardBox = 1,
 
         /// <summary>
         /// 清空回收盒
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("清空回收盒")]
+        [Description("清空回收盒")]
         CleanRecycleBox = 2,
 
         /// <summary>
         ///清空钱箱
         /// </summary>
-        [System.ComponentModel.DescriptionAttribute("清空钱箱")]
+        [Description("清空钱箱")]
         CleanCashBox = 3
     }
 }
